@@ -29,11 +29,7 @@ namespace ShortcutIcons
         {
             if (components != null)
             {
-                System.IDisposable pManagedObj = (System.IDisposable)components;
-                if (pManagedObj != null)
-                {
-                    pManagedObj.Dispose();
-                }
+                components.Dispose();
             }
         }
 
