@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 
 namespace ShortcutIcons
 {
@@ -42,7 +41,7 @@ namespace ShortcutIcons
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         }
 
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool bDispose)
+        protected override void Dispose(bool bDispose)
         {
             if (bDispose)
             {
